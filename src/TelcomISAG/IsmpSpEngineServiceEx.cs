@@ -54,8 +54,8 @@ namespace TelcomISAG
 			Response response = new Response();
 			// The caller's serial number is echoed back unchanged; a null one goes out as xsi:nil.
 			response.streamingNo = orderRelationUpdateNotifyReq.streamingNo;
-			// Every call gets result code 0 whatever the request holds; Convert.ToInt32("0") is 0.
-			response.resultCode = Convert.ToInt32("0");
+			// Every call gets result code 0 whatever the request holds.
+			response.resultCode = 0;
 			return response;
 		}
 
@@ -70,7 +70,7 @@ namespace TelcomISAG
 			log.Debug("userID is "+serviceConsumeNotifyReqPara.userID);
 			Response response = new Response();
 			response.streamingNo = serviceConsumeNotifyReqPara.streamingNo;
-			response.resultCode = Convert.ToInt32("0");
+			response.resultCode = 0;
 			return response;
 		}
 
@@ -86,7 +86,7 @@ namespace TelcomISAG
 			log.Debug("ID is "+notifyManagementInfoReq.ID);
 			NotifyManagementInfoRsp response = new NotifyManagementInfoRsp();
 			response.streamingNo = notifyManagementInfoReq.streamingNo;
-			response.resultCode = Convert.ToInt32("0");
+			response.resultCode = 0;
 			return response;
 		}
 	}
