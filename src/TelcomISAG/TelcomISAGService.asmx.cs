@@ -84,8 +84,7 @@ namespace TelcomISAG
 			}
 
 			// An empty response element is the whole acknowledgement; this type has no fields.
-			notifySmsReceptionResponse notifySmsReceptionResponse1 = new notifySmsReceptionResponse();
-			return notifySmsReceptionResponse1;
+			return new notifySmsReceptionResponse();
 		}
 
 		[WebMethod]
@@ -154,8 +153,7 @@ namespace TelcomISAG
 		public override notifySmsReceptionResponse notifySmsReception([XmlElement("notifySmsReception", Namespace="http://www.chinatelecom.com.cn/schema/ctcc/sms/notification/v2_1/local")] notifySmsReception notifySmsReception1)
 		{
 			// Receptions arriving at this endpoint are acknowledged without being logged.
-			notifySmsReceptionResponse notifySmsReceptionResponse1 = new notifySmsReceptionResponse();
-			return notifySmsReceptionResponse1;
+			return new notifySmsReceptionResponse();
 		}
 	}
 }
